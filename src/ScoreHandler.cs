@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class ScoreHandler : MonoBehaviour
+{
+    public int score;
+
+    public void reset()
+    {
+        score = 0;
+    }
+}
